@@ -1,0 +1,29 @@
+using System.AddIn.Contract;
+using System.AddIn.Pipeline;
+using Belsator.AssistantAddInViews;
+
+namespace Belsator.AssistantAddInSideAdapters
+{
+    /// <summary>
+    /// Marks this class as the add-in side adapter that System.AddIn pipeline discovery activates
+    /// to wrap the add-in view.
+    /// </summary>
+    [AddInAdapter] 
+    public class SpektrumListViewToContractAddInSideAdapter : ContractBase, IContract
+    {
+        private readonly ISpektrumList _form;
+
+        public SpektrumListViewToContractAddInSideAdapter(ISpektrumList form)
+        {
+            _form = form;
+        }
+
+        /// <summary>
+        /// Forwards directly to the wrapped view, so the host sees the list's own busy state.
+        /// </summary>
+        public bool IsWorking()
+        {
+            return _form.IsWorking();
+        }
+    }
+}
