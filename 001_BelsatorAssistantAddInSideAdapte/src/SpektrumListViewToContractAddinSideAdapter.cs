@@ -1,6 +1,7 @@
 using System.AddIn.Contract;
 using System.AddIn.Pipeline;
 using Belsator.AssistantAddInViews;
+using Belsator.AssistantContracts;
 
 namespace Belsator.AssistantAddInSideAdapters
 {
@@ -9,7 +10,7 @@ namespace Belsator.AssistantAddInSideAdapters
     /// to wrap the add-in view.
     /// </summary>
     [AddInAdapter] 
-    public class SpektrumListViewToContractAddInSideAdapter : ContractBase, IContract
+    public class SpektrumListViewToContractAddInSideAdapter : ContractBase, ISpektrumListContract
     {
         private readonly ISpektrumList _form;
 
