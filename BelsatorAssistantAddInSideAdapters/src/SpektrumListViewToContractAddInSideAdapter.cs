@@ -1,4 +1,3 @@
-using System.AddIn.Contract;
 using System.AddIn.Pipeline;
 using Belsator.AssistantAddInViews;
 using Belsator.AssistantContracts;

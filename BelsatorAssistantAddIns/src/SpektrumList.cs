@@ -1,5 +1,4 @@
 using Belsator.AssistantAddInViews;
-using System;
 using System.AddIn;
 
 namespace Belsator.AssistantAddIns
