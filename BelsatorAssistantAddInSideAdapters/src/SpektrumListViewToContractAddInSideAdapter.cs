@@ -11,11 +11,11 @@ namespace Belsator.AssistantAddInSideAdapters
     [AddInAdapter] 
     public class SpektrumListViewToContractAddInSideAdapter : ContractBase, ISpektrumListContract
     {
-        private readonly ISpektrumList _form;
+        private readonly ISpektrumList _view;
 
-        public SpektrumListViewToContractAddInSideAdapter(ISpektrumList form)
+        public SpektrumListViewToContractAddInSideAdapter(ISpektrumList view)
         {
-            _form = form;
+            _view = view;
         }
 
         /// <summary>
@@ -23,7 +23,7 @@ namespace Belsator.AssistantAddInSideAdapters
         /// </summary>
         public bool IsWorking()
         {
-            return _form.IsWorking();
+            return _view.IsWorking();
         }
     }
 }
